@@ -9,7 +9,6 @@ public class LineGameOver : MonoBehaviour {
  
 	int timeCallGameOver;
 
-	public LineGameOver(){}
 	private void Awake()
 	{ 
 		ins = this;
